@@ -1,0 +1,13 @@
+namespace Soomla.Traceback.Integrations {
+    /// <summary>
+    /// Base of an add-on descriptor that the native traceback plug-in reads.
+    /// </summary>
+    public abstract class NativeTracebackIntegration {
+        public abstract string GetIntegrationName();
+        public abstract string GetIntegrationDisplayName();
+        public abstract string GetIntegrationVersion();
+        public abstract string[] GetDependencies();
+        public abstract string GetiOSClassName();
+        public abstract string GetAndroidClassName();
+    }
+}
